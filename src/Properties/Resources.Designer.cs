@@ -647,7 +647,7 @@ namespace Melbelor.ZAF.Text.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Acquistion.
+        ///   Looks up a localized string similar to Acquisition.
         /// </summary>
         internal static string strAcquisition {
             get {
@@ -908,7 +908,7 @@ namespace Melbelor.ZAF.Text.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Burst count.
+        ///   Looks up a localized string similar to Burst count per minute.
         /// </summary>
         internal static string strBurstCountPerMinute {
             get {
