@@ -1313,7 +1313,7 @@ namespace Melbelor.ZAF.Text.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Egg area.
+        ///   Looks up a localized string similar to Flow area.
         /// </summary>
         internal static string strFlowArea {
             get {

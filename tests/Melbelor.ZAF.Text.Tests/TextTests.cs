@@ -26,6 +26,7 @@ namespace Melbelor.ZAF.Text.Tests
         {
             Assert.Equal("Trial statistics", NZCTxtStrings.ModuleTrialStatistics);
             Assert.Equal("μm²", NZCTxtStrings.MicrometerSquareAbbreviation);
+            Assert.Equal("Flow area", NZCTxtStrings.FlowArea);
         }
 
         [Fact]
